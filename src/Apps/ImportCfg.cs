@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.IO;
+
+namespace SuperMapper.Apps
+{
+    class ImportCfg
+    {
+        public ImportCfg()
+        { }
+
+        /// <summary>
+        /// Replaces SetupData with the tags read from a chosen .cfg file. Returns false on cancel
+        /// or any read error; the list is left unchanged then, because it is only cleared after the
+        /// whole file has parsed.
+        /// </summary>
+        public static bool Import(List<DataItem> SetupData)
+        {
+            OpenFileDialog SaveFileDialog1 = new OpenFileDialog();
+
+            SaveFileDialog1.InitialDirectory = Vtools.GetPath();
+            SaveFileDialog1.DefaultExt = "cfg";
+            SaveFileDialog1.Filter = "Config  (*.cfg)|*.cfg";
+
+            if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
+            { return false; }
+
+            try
+            {
+                StreamReader file = new StreamReader(SaveFileDialog1.FileName);
+
+                string line;
+                int i;
+                string name, dex, UOM;
+
+                List<DataItem> newlist = new List<DataItem>();
+
+                while ((line = file.ReadLine()) != null)
+                {
+                    if (line.StartsWith("TagName = "))
+                    {
+                        // Removes the 10-character "TagName = " prefix; the full remainder is kept
+                        // as the item's source reference.
+                        dex = line.Remove(0, 10);
+                        // The short name is the text after the first dot, cut before any .A_NAME,
+                        // .I_NAME or .B_NAME suffix. With no dot, IndexOf is -1 and the whole line
+                        // is kept.
+                        name = line.Remove(0, line.IndexOf(".") + 1);
+                        i = 0;
+                        i = name.IndexOf(".A_NAME");
+                        if (i > 0)
+                        { name = name.Remove(i, name.Length - i); }
+
+                        i = 0;
+                        i = name.IndexOf(".I_NAME");
+                        if (i > 0)
+                        { name = name.Remove(i, name.Length - i); }
+
+                        i = 0;
+                        i = name.IndexOf(".B_NAME");
+                        if (i > 0)
+                        { name = name.Remove(i, name.Length - i); }
+
+                        // Unit comes from the first letter; a PCT ending overrides it, so a name
+                        // starting with T and ending PCT gets %.
+                        UOM = "";
+                        if (name.StartsWith("T")) { UOM = "deg F"; }
+                        if (name.StartsWith("P")) { UOM = "psia"; }
+                        if (name.StartsWith("N")) { UOM = "rpm"; }
+                        if (name.StartsWith("W")) { UOM = "lbm/s"; }
+                        if (name.EndsWith("PCT")) { UOM = "%"; }
+                        newlist.Add(new DataItem(name, dex, UOM, true));
+                    }
+                }
+                file.Close();
+                if (SetupData != null)
+                {
+                    SetupData.Clear();
+                    SetupData.AddRange(newlist);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("File Import Error: " + ex, "Super Mapper", MessageBoxButtons.OK);
+                return false;
+            }
+        }
+
+        
+    }
+}
