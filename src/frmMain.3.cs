@@ -11,6 +11,7 @@ using System.Linq;
 
 using SuperMapper.Interface;
 using SuperMapper.Apps;
+using OPC.Common;
 
 namespace SuperMapper
 {
@@ -525,20 +526,33 @@ namespace SuperMapper
 
 		private void CopyMenu_Click(object sender, EventArgs e)
 		{
+			Clipboard.SetDataObject(EditGrid().GetClipboardContent());
+		}
+
+		private void selectAllMenu_Click(object sender, EventArgs e)
+		{
+			EditGrid().SelectAll();
+		}
+
+		/// <summary>
+		/// The grid that Copy and Select All act on for the tab shown.
+		/// </summary>
+		private DataGridView EditGrid()
+		{
 			if (tabMain.SelectedTab == tabSummary)
-				Clipboard.SetDataObject(dgvSummary.GetClipboardContent());
+				return dgvSummary;
 			else if (tabMain.SelectedTab == tabSetup)
-				Clipboard.SetDataObject(dgvSetup.GetClipboardContent());
+				return dgvSetup;
 			else if (tabMain.SelectedTab == tabMonitor)
-				Clipboard.SetDataObject(dgvmonsel.GetClipboardContent());
+				return dgvmonsel;
 			else if (tabMain.SelectedTab == tabDataLog)
-				Clipboard.SetDataObject(dgvDataLog.GetClipboardContent());
+				return dgvDataLog;
 			else if (tabMain.SelectedTab == tabTransition)
-				Clipboard.SetDataObject(dgvtranssel.GetClipboardContent());
+				return dgvtranssel;
 			else if (tabMain.SelectedTab == tabABAL)
-				Clipboard.SetDataObject(dgvabalsel.GetClipboardContent());
+				return dgvabalsel;
 			else
-				Clipboard.SetDataObject(dgvmapsel.GetClipboardContent());
+				return dgvmapsel;
 		}
 
 		private void PasteMenu_Click(object sender, EventArgs e)

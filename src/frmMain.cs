@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SuperMapper.Apps;
 using SuperMapper.Cntl;
 using SuperMapper.Interface;
-using ZedGraph;
 
 namespace SuperMapper
 {
