@@ -1,0 +1,102 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace SuperMapper.Apps
+{
+    /// <summary>
+    /// Shared helpers: the folder the file dialogs start in, the number format of every value that
+    /// arrives, printing of the tab shown and the window messages handled while live data shows.
+    /// </summary>
+    static class Vtools
+    {
+        static string path;
+        static PrintDocument printDocument;
+        static Bitmap pageImage;
+
+        const int WM_POWERBROADCAST = 0x218;
+        const int PBT_APMQUERYSUSPEND = 0x0;
+        const int BROADCAST_QUERY_DENY = 0x424D5144;
+
+        public static string GetPath()
+        {
+            return path ?? Directory.GetCurrentDirectory();
+        }
+
+        public static void SetPath(string Path)
+        {
+            path = Path;
+        }
+
+        /// <summary>
+        /// Numbers get two decimals and thousands separators in the current culture; any other
+        /// text (dates, times, True/False) is returned as it came.
+        /// </summary>
+        public static string NumFormat(string Value)
+        {
+            double d;
+            if (Value == null || !double.TryParse(Value, out d)) return Value;
+            return d.ToString("N2");
+        }
+
+        public static void InitPrintSettings()
+        {
+            printDocument = new PrintDocument();
+            printDocument.DocumentName = "Super Mapper";
+            printDocument.PrintPage += new PrintPageEventHandler(PrintPage);
+        }
+
+        public static void PageSetup()
+        {
+            PageSetupDialog dialog = new PageSetupDialog();
+            dialog.Document = printDocument;
+            dialog.ShowDialog();
+        }
+
+        public static void Print(TabPage Tab)
+        {
+            PrintDialog dialog = new PrintDialog();
+            dialog.Document = printDocument;
+            if (dialog.ShowDialog() != DialogResult.OK) return;
+            pageImage = TabImage(Tab);
+            printDocument.Print();
+        }
+
+        public static void PrintPreview(TabPage Tab)
+        {
+            pageImage = TabImage(Tab);
+            PrintPreviewDialog dialog = new PrintPreviewDialog();
+            dialog.Document = printDocument;
+            dialog.ShowDialog();
+        }
+
+        static Bitmap TabImage(TabPage Tab)
+        {
+            Bitmap bmp = new Bitmap(Math.Max(1, Tab.Width), Math.Max(1, Tab.Height));
+            Tab.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+            return bmp;
+        }
+
+        /// <summary>
+        /// Draws the tab's image fitted inside the margins, keeping its proportions.
+        /// </summary>
+        static void PrintPage(object sender, PrintPageEventArgs e)
+        {
+            Rectangle m = e.MarginBounds;
+            float scale = Math.Min((float)m.Width / pageImage.Width, (float)m.Height / pageImage.Height);
+            e.Graphics.DrawImage(pageImage, m.Left, m.Top, pageImage.Width * scale, pageImage.Height * scale);
+            e.HasMorePages = false;
+        }
+
+        /// <summary>
+        /// While live data refreshes, the system's query to suspend is refused.
+        /// </summary>
+        public static void WndProc(ref Message m)
+        {
+            if (m.Msg == WM_POWERBROADCAST && m.WParam.ToInt32() == PBT_APMQUERYSUSPEND)
+                m.Result = (IntPtr)BROADCAST_QUERY_DENY;
+        }
+    }
+}
