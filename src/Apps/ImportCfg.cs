@@ -31,8 +31,7 @@ namespace SuperMapper.Apps
                 StreamReader file = new StreamReader(SaveFileDialog1.FileName);
 
                 string line;
-                int i;
-                string name, dex, UOM;
+                string dex;
 
                 List<DataItem> newlist = new List<DataItem>();
 
@@ -43,34 +42,7 @@ namespace SuperMapper.Apps
                         // Removes the 10-character "TagName = " prefix; the full remainder is kept
                         // as the item's source reference.
                         dex = line.Remove(0, 10);
-                        // The short name is the text after the first dot, cut before any .A_NAME,
-                        // .I_NAME or .B_NAME suffix. With no dot, IndexOf is -1 and the whole line
-                        // is kept.
-                        name = line.Remove(0, line.IndexOf(".") + 1);
-                        i = 0;
-                        i = name.IndexOf(".A_NAME");
-                        if (i > 0)
-                        { name = name.Remove(i, name.Length - i); }
-
-                        i = 0;
-                        i = name.IndexOf(".I_NAME");
-                        if (i > 0)
-                        { name = name.Remove(i, name.Length - i); }
-
-                        i = 0;
-                        i = name.IndexOf(".B_NAME");
-                        if (i > 0)
-                        { name = name.Remove(i, name.Length - i); }
-
-                        // Unit comes from the first letter; a PCT ending overrides it, so a name
-                        // starting with T and ending PCT gets %.
-                        UOM = "";
-                        if (name.StartsWith("T")) { UOM = "deg F"; }
-                        if (name.StartsWith("P")) { UOM = "psia"; }
-                        if (name.StartsWith("N")) { UOM = "rpm"; }
-                        if (name.StartsWith("W")) { UOM = "lbm/s"; }
-                        if (name.EndsWith("PCT")) { UOM = "%"; }
-                        newlist.Add(new DataItem(name, dex, UOM, true));
+                        newlist.Add(NewItem(dex));
                     }
                 }
                 file.Close();
@@ -88,6 +60,45 @@ namespace SuperMapper.Apps
             }
         }
 
+
+        /// <summary>
+        /// A new item for a server item ID: the name and units derived from the ID, marked for
+        /// writing. The import and the Setup tab's browser both make their items here.
+        /// </summary>
+        public static DataItem NewItem(string dex)
+        {
+            int i;
+            string name, UOM;
+
+            // The short name is the text after the first dot, cut before any .A_NAME,
+            // .I_NAME or .B_NAME suffix. With no dot, IndexOf is -1 and the whole ID
+            // is kept.
+            name = dex.Remove(0, dex.IndexOf(".") + 1);
+            i = 0;
+            i = name.IndexOf(".A_NAME");
+            if (i > 0)
+            { name = name.Remove(i, name.Length - i); }
+
+            i = 0;
+            i = name.IndexOf(".I_NAME");
+            if (i > 0)
+            { name = name.Remove(i, name.Length - i); }
+
+            i = 0;
+            i = name.IndexOf(".B_NAME");
+            if (i > 0)
+            { name = name.Remove(i, name.Length - i); }
+
+            // Unit comes from the first letter; a PCT ending overrides it, so a name
+            // starting with T and ending PCT gets %.
+            UOM = "";
+            if (name.StartsWith("T")) { UOM = "deg F"; }
+            if (name.StartsWith("P")) { UOM = "psia"; }
+            if (name.StartsWith("N")) { UOM = "rpm"; }
+            if (name.StartsWith("W")) { UOM = "lbm/s"; }
+            if (name.EndsWith("PCT")) { UOM = "%"; }
+            return new DataItem(name, dex, UOM, true);
+        }
         
     }
 }

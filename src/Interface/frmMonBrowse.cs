@@ -52,6 +52,14 @@ namespace SuperMapper.Interface
 
     private void btnFind_Click(object sender, EventArgs e)
     {
+      FindNext(lbItems, tbFind.Text);
+    }
+
+    /// <summary>
+    /// Selects the next item after the selection that contains the text, ignoring case.
+    /// </summary>
+    internal static void FindNext(ListBox lbItems, string find)
+    {
       try
       {
 
@@ -71,7 +79,7 @@ namespace SuperMapper.Interface
           if (current == lbItems.SelectedIndex || tries++ >= lbItems.Items.Count)
             found = true;
 
-          if (lbItems.Items[current].ToString().ToUpper().Contains(tbFind.Text.ToUpper()))
+          if (lbItems.Items[current].ToString().ToUpper().Contains(find.ToUpper()))
           {
             lbItems.SelectedIndex = current;
             found = true;
