@@ -2196,6 +2196,7 @@ namespace SuperMapper
             this.msSelectAll.Name = "msSelectAll";
             this.msSelectAll.Size = new Size(0x8b, 0x16);
             this.msSelectAll.Text = "Select &All";
+            this.msSelectAll.Click += new EventHandler(this.selectAllMenu_Click);
             // 
             // msMoveUp
             // 

@@ -211,7 +211,10 @@ namespace SuperMapper
 
         private void dgvMonEng_Enter(object sender, EventArgs e)
         {
+            if (frmMonBrowse != null)
+                frmMonBrowse.dgv = dgvMonEng;
 
+            dgvmonsel = dgvMonEng;
         }
 
         private void dgvMonFuel_Enter(object sender, EventArgs e)
@@ -248,7 +251,7 @@ namespace SuperMapper
             
             item = Data.SetupData.Find(ift => ift.Name == "BRNREQUTMP");
             if (item == null)
-                ErrorMessage("Item BRNREQUTEMP not found", "Map Control");
+                ErrorMessage("Item BRNREQUTMP not found", "Map Control");
             else
                 opcSample.Command(item, cbBrnrequtmp.SelectedItem.ToString());
             

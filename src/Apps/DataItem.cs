@@ -231,13 +231,14 @@ namespace SuperMapper.Apps
         #endregion Constructor
 
         /// <summary>
-        /// This only runs on an empty list, so it is safe to call again. Date, Time, Note, NOx, CO
-        /// and O2 always take the first six positions, in that order.
+        /// This only runs on a list without the Date item (a new one, or one that a .cfg import
+        /// replaced), so it is safe to call again. Date, Time, Note, NOx, CO and O2 then take the
+        /// first six positions, in that order.
         /// </summary>
         public void Init()
         {
             //Add Extra Items for exports and chart
-            if (SetupData.Count == 0)
+            if (SetupData.Find(ift => ift.Name == "Date") == null)
             {
                 // The Date, Time and Note items get their name here, through the Name setter,
                 // before the guard in that setter locks them.
@@ -317,8 +318,6 @@ namespace SuperMapper.Apps
                 if (item.Name == "PX36A") CombMonData.Add(item);
                 if (item.Name == "PX36B") CombMonData.Add(item);
                 if (item.Name == "PX36SEL") CombMonData.Add(item);
-                // PX36A is checked twice, so a PX36A item is added to CombMonData twice.
-                if (item.Name == "PX36A") CombMonData.Add(item);
                 if (item.Name == "WFQPERRCOR") CombMonData.Add(item);
                 if (item.Name == "B_WFQPERRSP") CombMonData.Add(item);
                 if (item.Name == "NGGSEL") EngMonData.Add(item);
