@@ -319,7 +319,10 @@ namespace SuperMapper
 				{tabABCBulk, ABCBulk},
 				{tabABCRing, ABCRing}
 			};
-			return dictTab[tabMain.SelectedTab];
+			// Null on a tab that shows no map, as the callers expect.
+			clsMapMode map;
+			dictTab.TryGetValue(tabMain.SelectedTab, out map);
+			return map;
 		}
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{

@@ -57,10 +57,10 @@ namespace SuperMapper.Apps
 
         public static void Print(TabPage Tab)
         {
+            pageImage = TabImage(Tab);
             PrintDialog dialog = new PrintDialog();
             dialog.Document = printDocument;
             if (dialog.ShowDialog() != DialogResult.OK) return;
-            pageImage = TabImage(Tab);
             printDocument.Print();
         }
 
@@ -72,10 +72,14 @@ namespace SuperMapper.Apps
             dialog.ShowDialog();
         }
 
+        /// <summary>
+        /// The tab as it shows on the screen, with every control on it.
+        /// </summary>
         static Bitmap TabImage(TabPage Tab)
         {
             Bitmap bmp = new Bitmap(Math.Max(1, Tab.Width), Math.Max(1, Tab.Height));
-            Tab.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+            using (Graphics g = Graphics.FromImage(bmp))
+                g.CopyFromScreen(Tab.PointToScreen(Point.Empty), Point.Empty, bmp.Size);
             return bmp;
         }
 
