@@ -200,8 +200,8 @@ namespace OPCDA.NET
     }
 
     /// <summary>
-    /// Reports its items' changes every ms milliseconds on the thread that made it (a Windows
-    /// Forms timer), as a COM client in a single-threaded apartment receives them.
+    /// Reports its items' changes at once and then every ms milliseconds, on the thread that made it
+    /// (a Windows Forms timer), as a COM client in a single-threaded apartment receives them.
     /// </summary>
     public class RefreshGroup : IDisposable
     {
@@ -215,8 +215,9 @@ namespace OPCDA.NET
         {
             server = Server;
             handler = Handler;
-            timer.Interval = ms;
-            timer.Tick += delegate { Poll(); };
+            // The first report comes at once, as a server's initial update, then every ms.
+            timer.Interval = 1;
+            timer.Tick += delegate { timer.Interval = ms; Poll(); };
             timer.Enabled = true;
         }
 
