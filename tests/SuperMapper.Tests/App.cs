@@ -125,6 +125,8 @@ namespace SuperMapper.Tests
 
         public App(string file = null)
         {
+            // Every test meets the stand-in server as its data file has it.
+            typeof(OPCDA.NET.AddressSpace).GetField("current", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Form = new frmMain(file);
             Form.WindowState = FormWindowState.Normal;
             Form.Show();
