@@ -104,14 +104,8 @@ namespace SuperMapper.Cntl
     {
       if (SelectedCells.Count == 0) return;
 
-      int sel_min = 9999, sel_max = 0;
-      foreach (DataGridViewCell cell in this.SelectedCells)
-      {
-        if (cell.RowIndex < sel_min)
-          sel_min = cell.RowIndex;
-        if (cell.RowIndex > sel_max)
-          sel_max = cell.RowIndex;
-      }
+      int sel_min, sel_max;
+      StaticMethods.RowRange(this.SelectedCells, out sel_min, out sel_max);
       // As in dgvMonitor, every row from the lowest to the highest selected row goes.
       for (int r = sel_max; r >= sel_min; r--)
         this.data.SetupData.RemoveAt(r);
