@@ -48,7 +48,7 @@ namespace OPC
 
 namespace OPCDA
 {
-    public enum OPCSERVERSTATE { Running = 1, Failed, NoConfig, Suspended, Test }
+    public enum OPCSERVERSTATE { Running = 1 }
 
     public class SERVERSTATUS
     {
@@ -59,7 +59,7 @@ namespace OPCDA
 namespace OPCDA.NET
 {
     public enum OPCAccess { Read = 1, ReadWrite = 3 }
-    public enum RefreshEventReason { DATACHANGED, READCOMPLETE, WRITECOMPLETE }
+    public enum RefreshEventReason { DATACHANGED }
 
     public delegate void RefreshEventHandler(object sender, RefreshEventArguments arg);
     public delegate void ShutdownRequestEventHandler(object sender, ShutdownRequestEventArgs e);
