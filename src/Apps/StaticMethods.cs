@@ -22,15 +22,10 @@ namespace SuperMapper.Apps
             RowRange(scs, out start, out end);
 
             string s = Clipboard.GetText();
-            // Tabs and line breaks become letters so that split can use single characters, but any
-            // value holding a real R or C gets split wrongly.
-            s = s.Replace("\r\n", "R");
-            s = s.Replace("\t", "C");
-
-            string[] rows = s.Split('R');
+            string[] rows = s.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
             // The first row sets the expected column count; shorter rows, and rows whose last cell
             // is not a number, are skipped.
-            int numcols = rows[0].Split('C').Length;
+            int numcols = rows[0].Split('\t').Length;
             double temp;
             int k = start;
             // The clipboard is pasted again until the selection is filled, so a single value
@@ -39,7 +34,7 @@ namespace SuperMapper.Apps
             {
                 for (int i = 0; i < rows.Length; i++)
                 {
-                    string[] cells = rows[i].Split('C');
+                    string[] cells = rows[i].Split('\t');
                     if (cells.Length < numcols) continue;
                     string temps = cells[numcols - 1];
                     if (double.TryParse(temps, out temp))
@@ -69,18 +64,15 @@ namespace SuperMapper.Apps
             RowRange(scs, out start, out end);
 
             string s = Clipboard.GetText();
-            s = s.Replace("\r\n", "R");
-            s = s.Replace("\t", "C");
-
-            string[] rows = s.Split('R');
-            int numcols = rows[0].Split('C').Length;
+            string[] rows = s.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+            int numcols = rows[0].Split('\t').Length;
             double temp;
             int k = start;
             while (k <= end)
             {
                 for (int i = 0; i < rows.Length; i++)
                 {
-                    string[] cells = rows[i].Split('C');
+                    string[] cells = rows[i].Split('\t');
                     if (cells.Length < numcols) continue;
                     string temps = cells[numcols - 1];
                     if (double.TryParse(temps, out temp))
@@ -105,18 +97,15 @@ namespace SuperMapper.Apps
             RowRange(scs, out start, out end);
 
             string s = Clipboard.GetText();
-            s = s.Replace("\r\n", "R");
-            s = s.Replace("\t", "C");
-
-            string[] rows = s.Split('R');
-            int numcols = rows[0].Split('C').Length;
+            string[] rows = s.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+            int numcols = rows[0].Split('\t').Length;
             double temp;
             int k = start;
             while (k <= end)
             {
                 for (int i = 0; i < rows.Length; i++)
                 {
-                    string[] cells = rows[i].Split('C');
+                    string[] cells = rows[i].Split('\t');
                     if (cells.Length < numcols) continue;
                     string temps = cells[numcols - 1];
                     if (double.TryParse(temps, out temp))
