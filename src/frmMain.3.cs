@@ -505,6 +505,7 @@ namespace SuperMapper
 		}
 		private void CutMenu_Click(object sender, EventArgs e)
 		{
+			if (EditGrid().GetClipboardContent() == null) return;
 			if (tabMain.SelectedTab == tabSummary)
 			{
 				Clipboard.SetDataObject(dgvSummary.GetClipboardContent());
@@ -529,7 +530,8 @@ namespace SuperMapper
 
 		private void CopyMenu_Click(object sender, EventArgs e)
 		{
-			Clipboard.SetDataObject(EditGrid().GetClipboardContent());
+			DataObject content = EditGrid().GetClipboardContent();
+			if (content != null) Clipboard.SetDataObject(content);
 		}
 
 		private void selectAllMenu_Click(object sender, EventArgs e)

@@ -87,9 +87,9 @@ namespace SuperMapper
 
             if (tabMain.SelectedTab == tabSetup)
             {
-                MenuEnable(true, true, false, false, true, true, true);
                 dgvSetup.Init(Data);
                 InitControls();
+                MenuEnable(true, true, false, false, true, true, true);
             }
 
             if (tabMain.SelectedTab == tabDataLog)

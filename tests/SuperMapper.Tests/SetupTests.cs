@@ -37,10 +37,18 @@ namespace SuperMapper.Tests
                 {
                     app.ImportCfg();
                     app.Tab("tabSetup");
+                    Assert.True(app.Get<ToolStripMenuItem>("msSort").Enabled);
                     DataGridView dgv = app.Get<DataGridView>("dgvSetup");
                     var setup = app.Data.SetupData;
                     string[] cut = { setup[6].Name, setup[7].Name };
                     int count = setup.Count;
+
+                    // With no cell selected, Cut leaves the list and the clipboard as they were.
+                    dgv.ClearSelection();
+                    Clipboard.SetText("kept");
+                    app.Click("CutMenu_Click");
+                    Assert.Equal(count, setup.Count);
+                    Assert.Equal("kept", Clipboard.GetText());
 
                     App.SelectRows(dgv, 6, 7);
                     app.Click("CutMenu_Click");
