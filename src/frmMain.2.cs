@@ -588,8 +588,8 @@ namespace SuperMapper
             this.tlpBulk.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20F));
             this.tlpBulk.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             this.tlpBulk.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 65F));
-            this.tlpBulk.Controls.Add(this.tbTflmnjtmp, 0, 3);
-            this.tlpBulk.Controls.Add(this.tbTflmxjtmp, 0, 2);
+            this.tlpBulk.Controls.Add(this.tbTflmnjtmp, 1, 3);
+            this.tlpBulk.Controls.Add(this.tbTflmxjtmp, 1, 2);
             this.tlpBulk.Controls.Add(this.tbTfldmdjtmp, 1, 1);
             this.tlpBulk.Controls.Add(this.tbIncbulk, 1, 0);
             this.tlpBulk.Controls.Add(this.lblIncbulk, 2, 0);
@@ -1370,9 +1370,9 @@ namespace SuperMapper
             this.tlpMonIn.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 10F));
             this.tlpMonIn.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 10F));
             this.tlpMonIn.Controls.Add(this.bgBrndmd, 1, 3);
-            this.tlpMonIn.Controls.Add(this.bgPX36SL, 1, 3);
+            this.tlpMonIn.Controls.Add(this.bgPX36SL, 2, 3);
             this.tlpMonIn.Controls.Add(this.bgTflamepct, 1, 2);
-            this.tlpMonIn.Controls.Add(this.bgDWB36PCT, 1, 2);
+            this.tlpMonIn.Controls.Add(this.bgDWB36PCT, 2, 2);
             this.tlpMonIn.Controls.Add(this.cbFastLog, 1, 0);
             this.tlpMonIn.Controls.Add(this.btClearFastLog, 1, 1);
             this.tlpMonIn.Dock = DockStyle.Fill;

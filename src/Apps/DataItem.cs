@@ -359,20 +359,18 @@ namespace SuperMapper.Apps
         //Check for item in SetupData and update engine mon data items
         public void InitMon()
         {
-            DataItem d;
+            int d;
 
             foreach (DataItem item in SetupData)
             {
-                // Assigning d only changes the local variable; none of the group lists are
-                // modified by this loop.
-                d = AirMonData.Find(ift => ift.Tag == item.Tag);
-                if (d != null) d = item;
-                d = CombMonData.Find(ift => ift.Tag == item.Tag);
-                if (d != null) d = item;
-                d = EngMonData.Find(ift => ift.Tag == item.Tag);
-                if (d != null) d = item;
-                d = FuelMonData.Find(ift => ift.Tag == item.Tag);
-                if (d != null) d = item;
+                d = AirMonData.FindIndex(ift => ift.Tag == item.Tag);
+                if (d >= 0) AirMonData[d] = item;
+                d = CombMonData.FindIndex(ift => ift.Tag == item.Tag);
+                if (d >= 0) CombMonData[d] = item;
+                d = EngMonData.FindIndex(ift => ift.Tag == item.Tag);
+                if (d >= 0) EngMonData[d] = item;
+                d = FuelMonData.FindIndex(ift => ift.Tag == item.Tag);
+                if (d >= 0) FuelMonData[d] = item;
             }
         }
 

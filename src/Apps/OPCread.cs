@@ -232,10 +232,13 @@ namespace SuperMapper.Apps
             if (Item.Value == null)
                 return 1;
 
-            // Adds the increment to the last value read back from the server. Throws
-            // FormatException on text that is not a number. The result of WriteItem is ignored, so
+            // Adds the increment to the last value read back from the server; a value or an
+            // increment that is not a number writes nothing. The result of WriteItem is ignored, so
             // this returns 0 even when the write fails.
-            float esti = float.Parse(Item.Value) + float.Parse(Inc);
+            float value, inc;
+            if (!float.TryParse(Item.Value, out value) || !float.TryParse(Inc, out inc))
+                return 1;
+            float esti = value + inc;
             string newval = esti.ToString();
             WriteItem(Item.Tag, newval);
             return 0;

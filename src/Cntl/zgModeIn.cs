@@ -128,7 +128,7 @@ namespace SuperMapper.Cntl
                 else
                 {
                     this.Pane.Title.Text = "Ring Flame Temperatures";
-                    this.Pane.YAxis.Title.Text = "TFIDFS, TFLODFS (Deg F)";
+                    this.Pane.YAxis.Title.Text = "TFLIDFS, TFLODFS (Deg F)";
 
                     addcurve("TFLIDFS Points", DataInner, Color.Crimson, ZedGraph.SymbolType.Circle, false);
                     addcurve("TFLODFS Points", DataOuter, Color.DarkSlateBlue, ZedGraph.SymbolType.Circle, false);

@@ -39,7 +39,12 @@ namespace SuperMapper.Tests
                 using (App app = new App())
                 {
                     app.ImportCfg();
+                    // An item cut and inserted again: the monitor list takes the new one.
+                    int at = app.Data.SetupData.FindIndex(d => d.Name == "WB3");
+                    DataItem wb3 = new DataItem("WB3", app.Data.SetupData[at].Tag, "lbm/s");
+                    app.Data.SetupData[at] = wb3;
                     app.Tab("tabMonitor");
+                    Assert.Same(wb3, app.Data.AirMonData[3]);
                     app.Call("dgvMonAir_Enter", app.Form, System.EventArgs.Empty);
                     dgvMonitor air = app.Get<dgvMonitor>("dgvMonAir");
                     app.Click("insertMenu_Click");
@@ -88,6 +93,15 @@ namespace SuperMapper.Tests
                     app.Click("btnTflmaxjaDn_Click");
                     app.Click("btnTflischjaUp_Click");
                     Assert.True(Ui.PumpUntil(() => app.Value("TFLMXJTMP") == "0" && app.Value("TFLISJTMP") == "0", 4000));
+
+                    // An increment that is not a number, or a negative one taken down, writes nothing.
+                    app.Get<tbSpecial>("tbIncbulk").Text = "abc";
+                    app.Click("btnTflmaxjaUp_Click");
+                    app.Get<tbSpecial>("tbIncbulk").Text = "-5";
+                    app.Click("btnTflmaxjaDn_Click");
+                    Assert.Equal(1, app.Opc.Adjust(app.Item("TFLMXJTMP"), "abc"));
+                    Ui.Pump(700);
+                    Assert.Equal("0", app.Value("TFLMXJTMP"));
                     Assert.Equal(new[] { "Open" }, Ui.Boxes);
                 }
             });
