@@ -61,26 +61,42 @@ namespace SuperMapper.Apps
             PrintDialog dialog = new PrintDialog();
             dialog.Document = printDocument;
             if (dialog.ShowDialog() != DialogResult.OK) return;
+            printDocument.PrintController = new StandardPrintController();
             printDocument.Print();
         }
 
         public static void PrintPreview(TabPage Tab)
         {
             pageImage = TabImage(Tab);
+            // Mono's preview puts its own controller on the document only when the one there is
+            // not a status dialog's, and leaves it there; the preview's own is set here each time.
+            printDocument.PrintController = new PreviewPrintController();
             PrintPreviewDialog dialog = new PrintPreviewDialog();
             dialog.Document = printDocument;
             dialog.ShowDialog();
         }
 
         /// <summary>
-        /// The tab as it shows on the screen, with every control on it.
+        /// The tab drawn by itself, with every control shown on it, so that no window or menu over
+        /// it on the screen is printed.
         /// </summary>
         static Bitmap TabImage(TabPage Tab)
         {
             Bitmap bmp = new Bitmap(Math.Max(1, Tab.Width), Math.Max(1, Tab.Height));
-            using (Graphics g = Graphics.FromImage(bmp))
-                g.CopyFromScreen(Tab.PointToScreen(Point.Empty), Point.Empty, bmp.Size);
+            Draw(Tab, Tab, bmp);
             return bmp;
+        }
+
+        /// <summary>
+        /// Mono's DrawToBitmap draws the control alone, so its children are drawn over it in turn,
+        /// the one at the back first.
+        /// </summary>
+        static void Draw(Control Tab, Control Ctl, Bitmap Bmp)
+        {
+            Point at = Ctl == Tab ? Point.Empty : Tab.PointToClient(Ctl.Parent.PointToScreen(Ctl.Location));
+            Ctl.DrawToBitmap(Bmp, new Rectangle(at, Ctl.Size));
+            for (int i = Ctl.Controls.Count - 1; i >= 0; i--)
+                if (Ctl.Controls[i].Visible) Draw(Tab, Ctl.Controls[i], Bmp);
         }
 
         /// <summary>
