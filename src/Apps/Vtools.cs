@@ -93,7 +93,7 @@ namespace SuperMapper.Apps
         /// </summary>
         static void Draw(Control Tab, Control Ctl, Bitmap Bmp)
         {
-            Point at = Ctl == Tab ? Point.Empty : Tab.PointToClient(Ctl.Parent.PointToScreen(Ctl.Location));
+            Point at = Tab.PointToClient(Ctl.Parent.PointToScreen(Ctl.Location));
             Ctl.DrawToBitmap(Bmp, new Rectangle(at, Ctl.Size));
             for (int i = Ctl.Controls.Count - 1; i >= 0; i--)
                 if (Ctl.Controls[i].Visible) Draw(Tab, Ctl.Controls[i], Bmp);
