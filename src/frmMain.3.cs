@@ -77,10 +77,12 @@ namespace SuperMapper
 			if (opcSample != null)
 				opcSample.Disconnect();
 			opcSample = null;
+			FileStream stream = null;
 			try
 			{
-				FileStream stream = File.Open(ssName.Text, FileMode.Open);
+				stream = File.Open(ssName.Text, FileMode.Open);
 				BinaryFormatter bformatter = new BinaryFormatter();
+				bformatter.Binder = new SetupBinder();
 				this.Data = (DataClass)bformatter.Deserialize(stream);
 				this.Host = (Host)bformatter.Deserialize(stream);
 				stream.Close();
@@ -90,6 +92,10 @@ namespace SuperMapper
 				MessageBox.Show("Error reading file - " + ex.Message, "Open File", MessageBoxButtons.OK);
 				return;
 			}
+			finally
+			{
+				if (stream != null) stream.Close();
+			}
 
 			InitControls();
 
@@ -97,10 +103,11 @@ namespace SuperMapper
 		}
 		private void saveFile()
 		{
+			FileStream stream = null;
 			try
 			{
 				Vtools.SetPath(Directory.GetCurrentDirectory());
-				FileStream stream = new FileStream(ssName.Text, FileMode.Create);
+				stream = new FileStream(ssName.Text, FileMode.Create);
 				BinaryFormatter bformatter = new BinaryFormatter();
 				bformatter.Serialize(stream, this.Data);
 				if (opcSample != null)
@@ -118,6 +125,10 @@ namespace SuperMapper
 			catch (Exception ex)
 			{
 				MessageBox.Show("Error writing to file - " + ex.Message, "Save File", MessageBoxButtons.OK);
+			}
+			finally
+			{
+				if (stream != null) stream.Close();
 			}
 		}
 

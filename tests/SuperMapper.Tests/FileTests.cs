@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Microsoft.Win32;
 using OPC.Common;
@@ -55,6 +56,36 @@ namespace SuperMapper.Tests
                 File.Delete(file);
             });
         }
+
+        [Fact]
+        public void OpenRefusesAFileThatHoldsMoreThanASetup()
+        {
+            Ui.Run(() =>
+            {
+                // A setup whose item carries an event handler: code, not setup data.
+                string file = Path.Combine(Path.GetTempPath(), "sm" + Guid.NewGuid().ToString("N") + ".spm");
+                DataClass data = new DataClass();
+                data.Summary[0].Data = "With a handler";
+                DataItem item = new DataItem("T3SEL", "Engine.T3SEL", "Deg F");
+                item.DataChange += Changed;
+                data.SetupData.Add(item);
+                using (FileStream stream = File.Create(file))
+                {
+                    new BinaryFormatter().Serialize(stream, data);
+                    new BinaryFormatter().Serialize(stream, new Host());
+                }
+                using (App app = new App())
+                {
+                    Ui.FileAnswer = file;
+                    app.Click("openMenu_Click");
+                    Assert.Equal(new[] { "Open", "Open File" }, Ui.Boxes);
+                    Assert.True(string.IsNullOrEmpty(app.Data.Summary[0].Data));
+                }
+                File.Delete(file);
+            });
+        }
+
+        static void Changed(object sender, EventArgs e) { }
 
         [Fact]
         public void ValuesAreStoredAsTheirNamesAsk()
