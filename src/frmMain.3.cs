@@ -271,6 +271,7 @@ namespace SuperMapper
 					if (ctlspecial.ItemName != null)
 					{
 						DataItem item = Data.SetupData.Find(ift => ift.Name == ctlspecial.ItemName);
+						if (item == null) continue;
 						ctlspecial.Text = item.Value;
 						//set the color if this is a tabal value
 						if (item.Name.StartsWith("TABAL"))

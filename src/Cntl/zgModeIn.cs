@@ -212,8 +212,9 @@ namespace SuperMapper.Cntl
         }
 
         /// <summary>
-        /// Rebuilds the logged-point lists from the latest FastLog contents and redraws. All tags
-        /// read here must have FastLog lists at least as long as T3SEL's, or the loop throws.
+        /// Rebuilds the logged-point lists from the latest FastLog contents and redraws; with a
+        /// tag missing from setup data no points are drawn. All tags read here must have FastLog
+        /// lists at least as long as T3SEL's, or the loop throws.
         /// </summary>
         public void DataUpdate()
         {
@@ -235,7 +236,7 @@ namespace SuperMapper.Cntl
                 DataItem DWBPct = data.SetupData.Find(ift => ift.Name == "DWB36PCT");
                 DataItem PXSL = data.SetupData.Find(ift => ift.Name == "PX36SL");
 
-                if (T3 != null) {
+                if (T3 != null && TFBulk != null && TFPct != null && DWBPct != null && PXSL != null) {
                     if (T3.FastLog != null)
                     {
                         for (int j = 0; j < T3.FastLog.Count; j++)
@@ -273,7 +274,7 @@ namespace SuperMapper.Cntl
                 DataItem TFOUT = data.SetupData.Find(ift => ift.Name == "TFLODFS");
                 DataItem PXSL = data.SetupData.Find(ift => ift.Name == "PX36SL");
 
-                if (T3 != null) {
+                if (T3 != null && TFIN != null && TFOUT != null && PXSL != null) {
                     if (T3.FastLog != null)
                     {
                         for (int j = 0; j < T3.FastLog.Count; j++)
@@ -335,12 +336,11 @@ namespace SuperMapper.Cntl
     }
 
     /// <summary>
-    /// Sort key is Name, which is never assigned here, so CompareTo throws unless it is set
-    /// elsewhere.
+    /// Sort key is Name; a list without a name sorts first.
     /// </summary>
     public class clsPoints : IComparable
     {
-        private string Name { get; set; }
+        public string Name { get; set; }
         public ZedGraph.PointPairList ppList { get; set; }
 
         public clsPoints()
@@ -349,7 +349,7 @@ namespace SuperMapper.Cntl
         public int CompareTo(object Item)
         {
             clsPoints item = (clsPoints)Item;
-            return Name.CompareTo(item.Name);
+            return string.Compare(Name, item.Name);
         }
     }
 

@@ -47,6 +47,15 @@ namespace SuperMapper.Tests
 
                     app.Click("btClearFastLog_Click");
                     Assert.Equal(0, curves["TFLIDFS Points"].Points.Count);
+
+                    // A point logged before a tag it needs was taken out of Setup is left off.
+                    app.Call("tmrFastLog_Tick", app.Form, System.EventArgs.Empty);
+                    app.Data.SetupData.RemoveAll(d => d.Name == "DWB36PCT" || d.Name == "TFLODFS");
+                    chart.DataUpdate();
+                    Assert.Equal(0, curves["TFLIDFS Points"].Points.Count);
+                    inner.SelectedTab = app.Get<TabPage>("tabMonInBulk");
+                    Ui.Pump(50);
+                    Assert.Equal(0, chart.GraphPane.CurveList["TFLCYCS Bleed"].Points.Count);
                     Assert.Equal(new[] { "Open" }, Ui.Boxes);
                 }
             });

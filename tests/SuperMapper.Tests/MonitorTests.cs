@@ -27,6 +27,15 @@ namespace SuperMapper.Tests
                     Assert.Equal("BRNDMD", app.Get<clsBarGraph>("bgBrndmd").ItemName);
                     Assert.True(app.Get<Button>("btnTfldmdjaUp").Enabled);
                     Assert.Equal(new[] { "Open" }, Ui.Boxes);
+
+                    // A box's item cut from Setup: the Monitor tab says so and keeps refreshing.
+                    app.Tab("tabSetup");
+                    int at = app.Data.SetupData.FindIndex(d => d.Name == "TABALI");
+                    App.SelectRows(app.Get<DataGridView>("dgvSetup"), at, at);
+                    app.Click("CutMenu_Click");
+                    app.Tab("tabMonitor");
+                    app.Call("tmrRefresh_Tick", app.Form, System.EventArgs.Empty);
+                    Assert.Equal(new[] { "Open", "Monitor" }, Ui.Boxes);
                 }
             });
         }
