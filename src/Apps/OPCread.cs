@@ -233,15 +233,14 @@ namespace SuperMapper.Apps
                 return 1;
 
             // Adds the increment to the last value read back from the server; a value or an
-            // increment that is not a number writes nothing. The result of WriteItem is ignored, so
-            // this returns 0 even when the write fails.
+            // increment that is not a number writes nothing. Returns WriteItem's result, so a
+            // failed write answers 1.
             float value, inc;
             if (!float.TryParse(Item.Value, out value) || !float.TryParse(Inc, out inc))
                 return 1;
             float esti = value + inc;
             string newval = esti.ToString();
-            WriteItem(Item.Tag, newval);
-            return 0;
+            return WriteItem(Item.Tag, newval);
         }
 
         /// <summary>
@@ -300,10 +299,12 @@ namespace SuperMapper.Apps
         /// <summary>
         /// One step of the mode apply. Each write adds the fixed increment to the value currently
         /// read back for that item, so the result depends on the refresh handler having updated
-        /// Value or Data since the last tick.
+        /// Value or Data since the last tick. The timer rests while a step runs, so no step starts
+        /// while an error box of this one is open.
         /// </summary>
         void ModeApplyTmr_Tick(object sender, EventArgs e)
         {
+            ModeApplyTmr.Enabled = false;
             try
             {
                 for (int i = 0; i < tuneoffsets.Count; i++)
@@ -365,6 +366,8 @@ namespace SuperMapper.Apps
             // Equality test: the apply ends when exactly ModeApplySteps ticks have completed.
             if (ModeApplyCount == ModeApplySteps)
                 ModeApplyComplete();
+            else
+                ModeApplyTmr.Enabled = true;
         }
 
         /// <summary>
@@ -658,9 +661,9 @@ namespace SuperMapper.Apps
         private void ShutdownHandler(object sender, ShutdownRequestEventArgs e)
         {
             // The server can raise shutdown on a non-UI thread, so the handler re-posts itself to
-            // the form's thread before showing a dialog. frmapp must be set, which the
-            // parameterless constructor does not do.
-            if (frmapp.InvokeRequired)
+            // the form's thread before showing a dialog. Made without a form (the parameterless
+            // constructor), it handles the request where it is raised.
+            if (frmapp != null && frmapp.InvokeRequired)
             {
                 frmapp.BeginInvoke(new ShutdownRequestEventHandler(this.ShutdownHandler), new object[] { sender, e });
                 return;
