@@ -135,10 +135,10 @@ namespace SuperMapper.Apps
         //Constructor
         public DataItem(string name, string tag, string units)
         {
+            Write = false;
             Name = name;
             Tag = tag;
             Units = units;
-            Write = false;
             Visible = false;
             Log = new List<string>();
         }
@@ -277,8 +277,7 @@ namespace SuperMapper.Apps
                 string[] str = temp.Split('$');
                 temp = "";
                 // Each line is cut into pieces of 20 characters, so a 45-character line becomes
-                // 20, 20 and 5. The original line breaks are not put back between lines, so lines
-                // that were separate are joined.
+                // 20, 20 and 5. The original line breaks are put back between lines.
                 for (int cc = 0; cc < str.Length; cc++)
                 {
                     while (str[cc].Length > 20)
@@ -287,6 +286,7 @@ namespace SuperMapper.Apps
                         str[cc] = str[cc].Substring(20, str[cc].Length - 20);
                     }
                     temp += str[cc];
+                    if (cc < str.Length - 1) temp += Environment.NewLine;
                 }
                 item.Data = temp;
             }
@@ -395,11 +395,13 @@ namespace SuperMapper.Apps
             DataItem it;
             foreach (DataItem item in SetupData)
             {
-                // This rebuilds each item as a new object, which drops DataChange subscribers and
-                // the Log contents. The group lists and MapItems still point to the old objects
-                // until Import runs again.
+                // This rebuilds each item as a new object, which drops DataChange subscribers but
+                // keeps the Log and FastLog contents. The group lists and MapItems still point to
+                // the old objects until Import runs again.
                 it = new DataItem(item.Name, item.Tag, item.Units, item.Write, item.Visible);
                 it.refreshdata(item.Name, item.Value);
+                it.Log = item.Log;
+                it.FastLog = item.FastLog;
                 t_data.Add(it);
             }
             SetupData = t_data;
