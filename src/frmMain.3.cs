@@ -310,11 +310,11 @@ namespace SuperMapper
 				opcSample.Host.HostName = Host.HostName;
 				opcSample.Host.UserName = Host.UserName;
 				opcSample.Host.Password = Host.Password;
+				opcSample.ItemAdded += new EventHandler(opcSample_ItemAdded);
+				opcSample.Connected += new EventHandler(opcSample_Connected);
+				opcSample.Disconnected += new EventHandler(opcSample_Disconnected);
+				opcSample.ModeApplyDone += new EventHandler(opcSample_ModeApplyDone);
 			}
-			opcSample.ItemAdded += new EventHandler(opcSample_ItemAdded);
-			opcSample.Connected += new EventHandler(opcSample_Connected);
-			opcSample.Disconnected += new EventHandler(opcSample_Disconnected);
-			opcSample.ModeApplyDone += new EventHandler(opcSample_ModeApplyDone);
 		}
 
 		private clsMapMode GetMapTab()
@@ -762,7 +762,7 @@ namespace SuperMapper
 			frmabout.TopMost = true;
 			frmabout.StartPosition = FormStartPosition.CenterParent;
 			frmabout.MinimizeBox = false;
-			frmabout.Show();
+			frmabout.ShowDialog();
 			this.Enabled = true;
 		}
 

@@ -25,10 +25,11 @@ namespace SuperMapper.Apps
 			if (OpenFileDialog1.ShowDialog() != DialogResult.OK)
 			{ return; }
 
+			StreamReader file = null;
 			try
 			{
 
-				StreamReader file = new StreamReader(OpenFileDialog1.FileName);
+				file = new StreamReader(OpenFileDialog1.FileName);
 				string line;
 				string LeftRightBulk;
 
@@ -73,6 +74,10 @@ namespace SuperMapper.Apps
 			catch (Exception ex)
 			{
 				MessageBox.Show("Map Import Error: " + ex, "Super Mapper", MessageBoxButtons.OK);
+			}
+			finally
+			{
+				if (file != null) file.Close();
 			}
 		}
 

@@ -98,7 +98,7 @@ namespace SuperMapper.Apps
             // unset and Loaded stays false.
             if (TFLLRunning == null && TFLLCurveName != "") return;
             TFLLTarget = InitMode(TFLLCurveName, T3Curve, SetupData, false);
-            TFLRTarget = InitMode(TFLRCurveName, T3Curve, SetupData, false);
+            TFLRTarget = TFLRRunning == null ? null : InitMode(TFLRCurveName, T3Curve, SetupData, false);
             // An empty curve name yields an empty list rather than null, so a mode with only one
             // side still counts as loaded.
             Loaded = (TFLRRunning != null || TFLRCurveName == "");

@@ -39,6 +39,7 @@ namespace SuperMapper.Cntl
 			ItemName = "";
 			Graphics g = this.CreateGraphics();
 			DrawGraph(g);
+			g.Dispose();
 		}
 
 		/// <summary>
@@ -87,6 +88,8 @@ namespace SuperMapper.Cntl
 				g.DrawString(EULo.ToString(), sty, br, tw + 1, gspan);
 				if (ItemName != "") { g.DrawString(ItemName, sty, br, tw + 2.5F, this.Height * 0.4F, sf); }
 				g.FillRectangle(Barbrush, EUtoGraph(EUval));
+				sty.Dispose();
+				p.Dispose();
 			}
 			catch { }
 		}

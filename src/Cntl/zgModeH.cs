@@ -226,6 +226,7 @@ namespace SuperMapper.Cntl
             int index;
             Graphics g = this.CreateGraphics();
             Pane.FindNearestObject(mousePos, g, out nearestobj, out index);
+            g.Dispose();
  
             // A click on the legend only moves the legend and returns before any drag handling or
             // base processing.

@@ -16,11 +16,22 @@ namespace SuperMapper.Tests
             {
                 using (App app = new App())
                 {
+                    // The About box is read, then closed by its OK button.
+                    string version = null;
+                    Timer reader = new Timer();
+                    reader.Interval = 100;
+                    reader.Tick += delegate
+                    {
+                        Form about = Application.OpenForms.Cast<Form>().SingleOrDefault(f => f is frmAbout);
+                        if (about == null) return;
+                        reader.Stop();
+                        version = about.Controls["lblVersion"].Text;
+                        ((Button)about.AcceptButton).PerformClick();
+                    };
+                    reader.Start();
                     app.Click("aboutMenu_Click");
-                    Form about = Application.OpenForms.Cast<Form>().Single(f => f is frmAbout);
-                    Assert.Equal("Version " + typeof(frmMain).Assembly.GetName().Version, about.Controls["lblVersion"].Text);
+                    Assert.Equal("Version " + typeof(frmMain).Assembly.GetName().Version, version);
                     Assert.True(app.Form.Enabled);
-                    about.Close();
                     app.Click("helpMenu_Click");
                     Assert.Empty(Ui.Boxes);
                 }
