@@ -288,6 +288,7 @@ namespace SuperMapper
 					if (bgs.ItemName != "")
 					{
 						DataItem item = Data.SetupData.Find(ift => ift.Name == bgs.ItemName);
+						if (item == null) continue;
 						bgs.GraphData(item.Value);
 					}
 			}
