@@ -85,7 +85,6 @@ namespace SuperMapper
 				bformatter.Binder = new SetupBinder();
 				this.Data = (DataClass)bformatter.Deserialize(stream);
 				this.Host = (Host)bformatter.Deserialize(stream);
-				stream.Close();
 			}
 			catch (Exception ex)
 			{
@@ -119,7 +118,6 @@ namespace SuperMapper
 				}
 				bformatter.Serialize(stream, this.Host);
 				stream.Flush();
-				stream.Close();
 				RegistryStuff.defSetup(ssName.Text);
 			}
 			catch (Exception ex)

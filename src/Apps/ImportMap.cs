@@ -68,8 +68,6 @@ namespace SuperMapper.Apps
 						i = i + 1;
 					}
 				}
-
-				file.Close();
 			}
 			catch (Exception ex)
 			{
