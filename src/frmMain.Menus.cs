@@ -597,21 +597,21 @@ namespace SuperMapper
 			{
 				dgvSummary.MoveUp();
 			}
-			DataGridViewSelectedCellCollection _dgvSetupCollection = dgvSetup.SelectedCells;
-			List<DataItem> _dataitemlist = Data.SetupData;
+			DataGridViewSelectedCellCollection selectedCells = dgvSetup.SelectedCells;
+			List<DataItem> dataList = Data.SetupData;
 			if (tabMain.SelectedTab == tabSetup)
 			{
 				if (dgvSetup.SelectedCells.Count == 0) return;
-				_dgvSetupCollection = dgvSetup.SelectedCells;
-				_dataitemlist = Data.SetupData;
+				selectedCells = dgvSetup.SelectedCells;
+				dataList = Data.SetupData;
 			}
 			else if (tabMain.SelectedTab == tabMonitor)
 			{
 				if (tabMonInner.SelectedTab == tabMonInData)
 				{
 					if (dgvmonsel.SelectedCells.Count == 0) return;
-					_dgvSetupCollection = dgvmonsel.SelectedCells;
-					_dataitemlist = dgvmonsel.data;
+					selectedCells = dgvmonsel.SelectedCells;
+					dataList = dgvmonsel.data;
 				}
 				else return;
 			}
@@ -619,7 +619,7 @@ namespace SuperMapper
 
 			int topselectedidx = 9999;
 			int bottomselectedidx = 0;
-			foreach (DataGridViewCell cell in _dgvSetupCollection)
+			foreach (DataGridViewCell cell in selectedCells)
 			{
 				if (cell.RowIndex < topselectedidx)
 					topselectedidx = cell.RowIndex;
@@ -628,9 +628,9 @@ namespace SuperMapper
 			}
 			if (topselectedidx == 0) return;
 			for (int i = topselectedidx; i <= bottomselectedidx; i++)
-				Data.MoveUp(_dataitemlist, i);
+				Data.MoveUp(dataList, i);
 			//modify selected cells
-			foreach (DataGridViewCell cell in _dgvSetupCollection)
+			foreach (DataGridViewCell cell in selectedCells)
 			{
 				//select that we just unselected
 				if (cell.RowIndex == bottomselectedidx)
@@ -649,21 +649,21 @@ namespace SuperMapper
 			{
 				dgvSummary.MoveDown();
 			}
-			DataGridViewSelectedCellCollection _dgvSetupCollection = dgvSetup.SelectedCells;
-			List<DataItem> _dataitemlist = Data.SetupData;
+			DataGridViewSelectedCellCollection selectedCells = dgvSetup.SelectedCells;
+			List<DataItem> dataList = Data.SetupData;
 			if (tabMain.SelectedTab == tabSetup)
 			{
 				if (dgvSetup.SelectedCells.Count == 0) return;
-				_dgvSetupCollection = dgvSetup.SelectedCells;
-				_dataitemlist = Data.SetupData;
+				selectedCells = dgvSetup.SelectedCells;
+				dataList = Data.SetupData;
 			}
 			else if (tabMain.SelectedTab == tabMonitor)
 			{
 				if (tabMonInner.SelectedTab == tabMonInData)
 				{
 					if (dgvmonsel.SelectedCells.Count == 0) return;
-					_dgvSetupCollection = dgvmonsel.SelectedCells;
-					_dataitemlist = dgvmonsel.data;
+					selectedCells = dgvmonsel.SelectedCells;
+					dataList = dgvmonsel.data;
 				}
 				else return;
 			}
@@ -671,18 +671,18 @@ namespace SuperMapper
 
 			int topselectedidx = 9999;
 			int bottomselectedidx = 0;
-			foreach (DataGridViewCell cell in _dgvSetupCollection)
+			foreach (DataGridViewCell cell in selectedCells)
 			{
 				if (cell.RowIndex < topselectedidx)
 					topselectedidx = cell.RowIndex;
 				if (cell.RowIndex > bottomselectedidx)
 					bottomselectedidx = cell.RowIndex;
 			}
-			if (bottomselectedidx == _dataitemlist.Count - 1) return;
+			if (bottomselectedidx == dataList.Count - 1) return;
 			for (int i = bottomselectedidx; i >= topselectedidx; i--)
-				Data.MoveDown(_dataitemlist, i);
+				Data.MoveDown(dataList, i);
 			//modify selected cells
-			foreach (DataGridViewCell cell in _dgvSetupCollection)
+			foreach (DataGridViewCell cell in selectedCells)
 			{
 				//select that we just unselected
 				if (cell.RowIndex == topselectedidx)

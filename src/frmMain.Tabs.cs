@@ -590,15 +590,15 @@ namespace SuperMapper
 
             // Order matters: ModeApply receives the items in this order. Find returns null for a
             // missing name and the null is added as is.
-            List<DataItem> ift = new List<DataItem>();
+            List<DataItem> tuneOffsets = new List<DataItem>();
 
-            ift.Add(Data.SetupData.Find(item => item.Name == "TFLDMDJTMP"));
-            ift.Add(Data.SetupData.Find(item => item.Name == "TFLMXJTMP"));
-            ift.Add(Data.SetupData.Find(item => item.Name == "TFLMNJTMP"));
-            ift.Add(Data.SetupData.Find(item => item.Name == "TFLISJTMP"));
-            ift.Add(Data.SetupData.Find(item => item.Name == "TFLOSJTMP"));
+            tuneOffsets.Add(Data.SetupData.Find(item => item.Name == "TFLDMDJTMP"));
+            tuneOffsets.Add(Data.SetupData.Find(item => item.Name == "TFLMXJTMP"));
+            tuneOffsets.Add(Data.SetupData.Find(item => item.Name == "TFLMNJTMP"));
+            tuneOffsets.Add(Data.SetupData.Find(item => item.Name == "TFLISJTMP"));
+            tuneOffsets.Add(Data.SetupData.Find(item => item.Name == "TFLOSJTMP"));
             
-            opcSample.ModeApply(cmap, ift);
+            opcSample.ModeApply(cmap, tuneOffsets);
 
             // Stays disabled until opcSample_ModeApplyDone runs, which also restores the cursor
             // set above; this blocks a second apply while one is in progress.

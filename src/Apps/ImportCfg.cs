@@ -17,21 +17,21 @@ namespace SuperMapper.Apps
         /// </summary>
         public static bool Import(List<DataItem> SetupData)
         {
-            OpenFileDialog SaveFileDialog1 = new OpenFileDialog();
+            OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
 
-            SaveFileDialog1.InitialDirectory = Vtools.GetPath();
-            SaveFileDialog1.DefaultExt = "cfg";
-            SaveFileDialog1.Filter = "Config  (*.cfg)|*.cfg";
+            OpenFileDialog1.InitialDirectory = Vtools.GetPath();
+            OpenFileDialog1.DefaultExt = "cfg";
+            OpenFileDialog1.Filter = "Config  (*.cfg)|*.cfg";
 
-            if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
+            if (OpenFileDialog1.ShowDialog() != DialogResult.OK)
             { return false; }
 
             try
             {
-                StreamReader file = new StreamReader(SaveFileDialog1.FileName);
+                StreamReader file = new StreamReader(OpenFileDialog1.FileName);
 
                 string line;
-                string dex;
+                string tag;
 
                 List<DataItem> newlist = new List<DataItem>();
 
@@ -41,8 +41,8 @@ namespace SuperMapper.Apps
                     {
                         // Removes the 10-character "TagName = " prefix; the full remainder is kept
                         // as the item's source reference.
-                        dex = line.Remove(0, 10);
-                        newlist.Add(NewItem(dex));
+                        tag = line.Remove(0, 10);
+                        newlist.Add(NewItem(tag));
                     }
                 }
                 file.Close();
@@ -65,7 +65,7 @@ namespace SuperMapper.Apps
         /// A new item for a server item ID: the name and units derived from the ID, marked for
         /// writing. The import and the Setup tab's browser both make their items here.
         /// </summary>
-        public static DataItem NewItem(string dex)
+        public static DataItem NewItem(string tag)
         {
             int i;
             string name, UOM;
@@ -73,7 +73,7 @@ namespace SuperMapper.Apps
             // The short name is the text after the first dot, cut before any .A_NAME,
             // .I_NAME or .B_NAME suffix. With no dot, IndexOf is -1 and the whole ID
             // is kept.
-            name = dex.Remove(0, dex.IndexOf(".") + 1);
+            name = tag.Remove(0, tag.IndexOf(".") + 1);
             i = 0;
             i = name.IndexOf(".A_NAME");
             if (i > 0)
@@ -97,7 +97,7 @@ namespace SuperMapper.Apps
             if (name.StartsWith("N")) { UOM = "rpm"; }
             if (name.StartsWith("W")) { UOM = "lbm/s"; }
             if (name.EndsWith("PCT")) { UOM = "%"; }
-            return new DataItem(name, dex, UOM, true);
+            return new DataItem(name, tag, UOM, true);
         }
         
     }

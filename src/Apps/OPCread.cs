@@ -24,8 +24,8 @@ namespace SuperMapper.Apps
         private clsMapMode map;
         private List<DataItem> tuneoffsets;
         private List<float> TuneInc = new List<float>();
-        private List<float> MapMaxInc = new List<float>();
-        private List<float> MapMinInc = new List<float>();
+        private List<float> MapLeftInc = new List<float>();
+        private List<float> MapRightInc = new List<float>();
         private List<DataItem> setupdata;
         private clsTrans trans;
         private clsABAL abal;
@@ -255,8 +255,8 @@ namespace SuperMapper.Apps
             tuneoffsets = TuneOffsets;
             ModeApplyCount = 0;
             TuneInc.Clear();
-            MapMaxInc.Clear();
-            MapMinInc.Clear();
+            MapLeftInc.Clear();
+            MapRightInc.Clear();
 
             try
             {
@@ -278,14 +278,14 @@ namespace SuperMapper.Apps
                     float t = float.Parse(map.TFLLTarget[i].Data); ;
                     // Per-tick map step, e.g. running 10.0 and target 16.0 over 3 steps gives 2.0
                     // per tick.
-                    MapMaxInc.Add((t - r) / ModeApplySteps);
+                    MapLeftInc.Add((t - r) / ModeApplySteps);
                 }
 
                 for (int i = 0; i < map.TFLRRunning.Count; i++)
                 {
                     float r = float.Parse(map.TFLRRunning[i].Data);
                     float t = float.Parse(map.TFLRTarget[i].Data); ;
-                    MapMinInc.Add((t - r) / ModeApplySteps);
+                    MapRightInc.Add((t - r) / ModeApplySteps);
                 }
                 // Starts the 2000 ms timer; the first write happens on the first tick, not here.
                 ModeApplyTmr.Enabled = true;
@@ -331,7 +331,7 @@ namespace SuperMapper.Apps
                     if (ModeApplyCount == ModeApplySteps - 1)
                         estimate = float.Parse(map.TFLLTarget[i].Data);
                     else
-                        estimate = float.Parse(map.TFLLRunning[i].Data) + MapMaxInc[i];
+                        estimate = float.Parse(map.TFLLRunning[i].Data) + MapLeftInc[i];
                     if (WriteItem(map.TFLLRunning[i].Ditem.Tag, estimate.ToString()) != 0)
                     {
                         ModeApplyComplete();
@@ -344,7 +344,7 @@ namespace SuperMapper.Apps
                     if (ModeApplyCount == ModeApplySteps - 1)
                         estimate = float.Parse(map.TFLRTarget[i].Data);
                     else
-                        estimate = float.Parse(map.TFLRRunning[i].Data) + MapMinInc[i];
+                        estimate = float.Parse(map.TFLRRunning[i].Data) + MapRightInc[i];
                     if (WriteItem(map.TFLRRunning[i].Ditem.Tag, estimate.ToString()) != 0)
                     {
                         ModeApplyComplete();

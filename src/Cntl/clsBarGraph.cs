@@ -101,9 +101,9 @@ namespace SuperMapper.Cntl
 		/// </summary>
 		private Rectangle EUtoGraph(float inval)
 		{
-			float testr = (inval - EULo) / (EUHi - EULo);
-			testr = testr * gspan;
-			Rectangle r = new Rectangle(2, (int)(goff + gspan - testr + 1), (int)(gw - 1), (int)testr);
+			float barHeight = (inval - EULo) / (EUHi - EULo);
+			barHeight = barHeight * gspan;
+			Rectangle r = new Rectangle(2, (int)(goff + gspan - barHeight + 1), (int)(gw - 1), (int)barHeight);
 			return r;
 		}
 

@@ -189,32 +189,32 @@ namespace SuperMapper.Cntl
             // Without the mode log no samples can be matched to a mode, so no points are added; a
             // missing X or Y log also leaves the point curves empty.
             if (mode == null) { return; }
-            DataItem minx, iy, oy;
+            DataItem x, iy, oy;
             if (mapmode.Bulk)
             {
-                minx = data.SetupData.Find(ift => ift.Name == "T3SEL");
+                x = data.SetupData.Find(ift => ift.Name == "T3SEL");
                 iy = data.SetupData.Find(ift => ift.Name == "TFLCYCS");
-                if (minx == null) { return; }
+                if (x == null) { return; }
                 if (iy == null) { return; }
                 // Walks the log by index, assuming the mode log and the Y logs are at least as
                 // long as the T3SEL log and line up sample by sample.
-                for (int i = 0; i < minx.Log.Count; i++)
+                for (int i = 0; i < x.Log.Count; i++)
                     if (mode.Log[i] == clsMap.dictmodeT2N[mapmode.Mode])
-                        DataPts1.Add(double.Parse(minx.Log[i]), double.Parse(iy.Log[i]));
+                        DataPts1.Add(double.Parse(x.Log[i]), double.Parse(iy.Log[i]));
             }
             else
             {
-                minx = data.SetupData.Find(ift => ift.Name == "T3SEL");
+                x = data.SetupData.Find(ift => ift.Name == "T3SEL");
                 iy = data.SetupData.Find(ift => ift.Name == "TFLIDFS");
                 oy = data.SetupData.Find(ift => ift.Name == "TFLODFS");
-                if (minx == null) { return; }
+                if (x == null) { return; }
                 if (iy == null) { return; }
                 if (oy == null) { return; }
-                for (int i = 0; i < minx.Log.Count; i++)
+                for (int i = 0; i < x.Log.Count; i++)
                     if (mode.Log[i] == clsMap.dictmodeT2N[mapmode.Mode])
                     {
-                        DataPts1.Add(double.Parse(minx.Log[i]), double.Parse(iy.Log[i]));
-                        DataPts2.Add(double.Parse(minx.Log[i]), double.Parse(oy.Log[i]));
+                        DataPts1.Add(double.Parse(x.Log[i]), double.Parse(iy.Log[i]));
+                        DataPts2.Add(double.Parse(x.Log[i]), double.Parse(oy.Log[i]));
                     }
             }
         }
