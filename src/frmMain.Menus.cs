@@ -26,8 +26,6 @@ namespace SuperMapper
 		{
 			InitializeComponent();
 			ssName.Text = filename;
-            if (opcSample != null)
-                opcSample = null;
 		}
 
 		private void frmMain_Load(object sender, EventArgs e)

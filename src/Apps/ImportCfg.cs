@@ -74,17 +74,14 @@ namespace SuperMapper.Apps
             // .I_NAME or .B_NAME suffix. With no dot, IndexOf is -1 and the whole ID
             // is kept.
             name = tag.Remove(0, tag.IndexOf(".") + 1);
-            i = 0;
             i = name.IndexOf(".A_NAME");
             if (i > 0)
             { name = name.Remove(i, name.Length - i); }
 
-            i = 0;
             i = name.IndexOf(".I_NAME");
             if (i > 0)
             { name = name.Remove(i, name.Length - i); }
 
-            i = 0;
             i = name.IndexOf(".B_NAME");
             if (i > 0)
             { name = name.Remove(i, name.Length - i); }

@@ -35,7 +35,6 @@ namespace SuperMapper.Apps
 
 				string name;
 
-				int i = 0;
 				clsMapMode map = new clsMapMode();
 				while ((line = file.ReadLine()) != null)
 				{
@@ -43,8 +42,6 @@ namespace SuperMapper.Apps
 					{
 						string mode = line.Split(',')[1];
 						LeftRightBulk = line.Split(',')[2];
-						bool LorR = LeftRightBulk == "Bulk";
-						i = 0;
 						// An unknown mode line leaves map null, so the next data row throws and
 						// stops the import with an error box.
 						map = getMap(line, frmApp);
@@ -65,7 +62,6 @@ namespace SuperMapper.Apps
 							if (item != null)
 							{ item.Data = line.Split(',')[2]; }
 						}
-						i = i + 1;
 					}
 				}
 			}

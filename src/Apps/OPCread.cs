@@ -238,9 +238,7 @@ namespace SuperMapper.Apps
             float value, inc;
             if (!float.TryParse(Item.Value, out value) || !float.TryParse(Inc, out inc))
                 return 1;
-            float esti = value + inc;
-            string newval = esti.ToString();
-            return WriteItem(Item.Tag, newval);
+            return WriteItem(Item.Tag, (value + inc).ToString());
         }
 
         /// <summary>
@@ -275,7 +273,7 @@ namespace SuperMapper.Apps
                 for (int i = 0; i < map.TFLLRunning.Count; i++)
                 {
                     float r = float.Parse(map.TFLLRunning[i].Data);
-                    float t = float.Parse(map.TFLLTarget[i].Data); ;
+                    float t = float.Parse(map.TFLLTarget[i].Data);
                     // Per-tick map step, e.g. running 10.0 and target 16.0 over 3 steps gives 2.0
                     // per tick.
                     MapLeftInc.Add((t - r) / ModeApplySteps);
@@ -284,7 +282,7 @@ namespace SuperMapper.Apps
                 for (int i = 0; i < map.TFLRRunning.Count; i++)
                 {
                     float r = float.Parse(map.TFLRRunning[i].Data);
-                    float t = float.Parse(map.TFLRTarget[i].Data); ;
+                    float t = float.Parse(map.TFLRTarget[i].Data);
                     MapRightInc.Add((t - r) / ModeApplySteps);
                 }
                 // Starts the 2000 ms timer; the first write happens on the first tick, not here.

@@ -36,8 +36,7 @@ namespace SuperMapper.Apps
                 {
                     string[] cells = rows[i].Split('\t');
                     if (cells.Length < numcols) continue;
-                    string temps = cells[numcols - 1];
-                    if (double.TryParse(temps, out temp))
+                    if (double.TryParse(cells[numcols - 1], out temp))
                     {
                         dgv.mapdata[k].Data = temp.ToString();
                         k++;
@@ -74,8 +73,7 @@ namespace SuperMapper.Apps
                 {
                     string[] cells = rows[i].Split('\t');
                     if (cells.Length < numcols) continue;
-                    string temps = cells[numcols - 1];
-                    if (double.TryParse(temps, out temp))
+                    if (double.TryParse(cells[numcols - 1], out temp))
                     {
                         dgv.Transdata[k].Target = temp.ToString();
                         k++;
@@ -107,8 +105,7 @@ namespace SuperMapper.Apps
                 {
                     string[] cells = rows[i].Split('\t');
                     if (cells.Length < numcols) continue;
-                    string temps = cells[numcols - 1];
-                    if (double.TryParse(temps, out temp))
+                    if (double.TryParse(cells[numcols - 1], out temp))
                     {
                         dgv.Abaldata[k].Target = temp.ToString();
                         k++;

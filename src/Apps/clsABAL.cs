@@ -89,8 +89,7 @@ namespace SuperMapper.Apps
                     MessageBox.Show("Missing point " + yname + " in curve.", "ABAL Setup", MessageBoxButtons.OK);
                     return null;
                 }
-                ABALItem incomming = new ABALItem(yname, BRNDMDCurve[i - 1], ditem.Value);
-                outlist.Add(incomming);
+                outlist.Add(new ABALItem(yname, BRNDMDCurve[i - 1], ditem.Value));
             }
             return outlist;
         }

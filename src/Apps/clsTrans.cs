@@ -98,8 +98,7 @@ namespace SuperMapper.Apps
                     MessageBox.Show("Missing point " + yname + " in curve.", "Trans Setup", MessageBoxButtons.OK);
                     return null;
                 }
-                TransItem incomming = new TransItem(yname, BRNDMDCurve[i - 1], ditem.Value);
-                outlist.Add(incomming);
+                outlist.Add(new TransItem(yname, BRNDMDCurve[i - 1], ditem.Value));
             }
             return outlist;
         }

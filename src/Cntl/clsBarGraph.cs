@@ -103,8 +103,7 @@ namespace SuperMapper.Cntl
 		{
 			float barHeight = (inval - EULo) / (EUHi - EULo);
 			barHeight = barHeight * gspan;
-			Rectangle r = new Rectangle(2, (int)(goff + gspan - barHeight + 1), (int)(gw - 1), (int)barHeight);
-			return r;
+			return new Rectangle(2, (int)(goff + gspan - barHeight + 1), (int)(gw - 1), (int)barHeight);
 		}
 
 		protected override void OnPaint(PaintEventArgs pe) //draw the whole thing

@@ -62,7 +62,6 @@ namespace SuperMapper.Cntl
             int start = 9999;
             int end = 0;
 
-            if (this.SelectedCells.Count == 0) return;
             foreach (DataGridViewCell dc in this.SelectedCells)
             {
                 if (dc.RowIndex < start) start = dc.RowIndex;

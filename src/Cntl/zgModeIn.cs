@@ -165,13 +165,12 @@ namespace SuperMapper.Cntl
         private void addcurve(string name, PointPairList ppls, Color lcolor, SymbolType sym, bool line)
         {
             LineItem MyCurve = Pane.AddCurve(name, ppls, lcolor, sym);
-            MyCurve.Label.IsVisible = false; ;
             MyCurve.Line.IsVisible = line;
             MyCurve.Symbol.IsVisible = !line;
             MyCurve.Line.Width = 1;
             MyCurve.Symbol.Size = 7;
             MyCurve.Label.IsVisible = false;
-            LineItem PCurve = Panescale.AddCurve(name, ppls, lcolor, sym);
+            Panescale.AddCurve(name, ppls, lcolor, sym);
         }
 
         /// <summary>
