@@ -233,10 +233,10 @@ namespace SuperMapper.Cntl
             if ((nearestobj!= null)&&(nearestobj.GetType() == typeof(Legend)))
             {
                 Legend lg = Pane.Legend;
-                // Steps to the next LegendPos value; past 7 it wraps back to InsideTopLeft, so
-                // repeated clicks cycle through the positions.
-                lg.Position = (LegendPos)((int)lg.Position + 1);
-                if ((int)Pane.Legend.Position > 7) Pane.Legend.Position = LegendPos.InsideTopLeft;
+                // Steps to the next LegendPos value; past InsideBotRight it wraps back to
+                // InsideTopLeft, so repeated clicks cycle through the positions.
+                lg.Position = lg.Position + 1;
+                if (Pane.Legend.Position > LegendPos.InsideBotRight) Pane.Legend.Position = LegendPos.InsideTopLeft;
                 Invalidate();
                 return;
             }
