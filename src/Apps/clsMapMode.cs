@@ -116,8 +116,8 @@ namespace SuperMapper.Apps
         /// </summary>
         List<MapItem> InitMode(string Name, List<string> T3Curve, List<DataItem> SetupData, bool Running)
         {
-            List<MapItem> Mode = new List<MapItem>();
-            if (Name == "") return Mode;
+            List<MapItem> curve = new List<MapItem>();
+            if (Name == "") return curve;
 
             // Points are named Y_1 to Y_n, one based, and each is paired with the T3 value at the
             // same position.
@@ -130,14 +130,14 @@ namespace SuperMapper.Apps
                     MessageBox.Show("Missing point " + yname + " in curve.", "Map Setup", MessageBoxButtons.OK);
                     return null;
                 }
-                MapItem incomming = new MapItem(yname, T3Curve[i - 1], ditem.Value);
+                MapItem incoming = new MapItem(yname, T3Curve[i - 1], ditem.Value);
                 // Only running items keep their DataItem; target items hold just a copy of the
                 // value.
-                if (Running) incomming.Ditem = ditem;
+                if (Running) incoming.Ditem = ditem;
 
-                Mode.Add(incomming);
+                curve.Add(incoming);
             }
-            return Mode;
+            return curve;
         }
 
 
