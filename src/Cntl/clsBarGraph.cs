@@ -101,8 +101,7 @@ namespace SuperMapper.Cntl
 		/// </summary>
 		private Rectangle EUtoGraph(float inval)
 		{
-			float barHeight = (inval - EULo) / (EUHi - EULo);
-			barHeight = barHeight * gspan;
+			float barHeight = (inval - EULo) / (EUHi - EULo) * gspan;
 			return new Rectangle(2, (int)(goff + gspan - barHeight + 1), (int)(gw - 1), (int)barHeight);
 		}
 
